@@ -10,7 +10,9 @@ public class UIController : MonoBehaviour {
     // Use this for initialization
     void Start() {
         if (PrefsManager.getSound() == 1) {
-           
+            AudioListener.volume = 1;
+        } else {
+            AudioListener.volume = 0;
         }
     }
 
@@ -42,7 +44,8 @@ public class UIController : MonoBehaviour {
     }
     public void btnMute() 
     {
-     
+        PrefsManager.setSound(1 - PrefsManager.getSound());
+        Start();
     }
 
 }
